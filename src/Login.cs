@@ -61,6 +61,11 @@ namespace 客户端
             txt_Pwd.Text = strAccountAndPwd[1];
             txt_Account.Focus();
             Session.GetSession().Add("Net", 1);
+            ckb_AutoLogin.Checked = BaseForm.GetAutoLogin(BaseForm.SoftName);
+            if (ckb_AutoLogin.Checked)
+            {
+                btn_Login_Click(sender, e);
+            }
         }
 
         #region 登陆

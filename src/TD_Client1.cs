@@ -185,6 +185,7 @@ namespace 客户端
             private bool bLoad = true;
             private string strtitle = string.Empty;
             private string strName = string.Empty;
+            private string strContent = string.Empty;
             private string dtaddtime = string.Empty;
             private byte[] b = null;
             private int nId = 0;
