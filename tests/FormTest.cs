@@ -109,6 +109,8 @@ namespace 客户端.Tests
 
         public void Dispose()
         {
+            BaseForm.RememberAccountAndPwd("", "", BaseForm.SoftName);
+            BaseForm.SetAutoLogin(false, BaseForm.SoftName);
             foreach (Form f in forms.Concat(Application.OpenForms.Cast<Form>()).ToList())
             {
                 foreach (FieldInfo timer in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(t => t.FieldType == typeof(Timer)))

@@ -59,32 +59,24 @@ namespace 客户端.Tests
         public void RememberedPasswordAndAutoLoginHoldAfterARestart()
         {
             AddAccount(1, 7);
-            try
-            {
-                Login first = Shown();
-                Type(first, "zhang", "123");
-                Field<CheckBox>(first, "ckb_AutoLogin").Checked = true;
-                Call(first, "btn_Login_Click", first, EventArgs.Empty);
+            Login first = Shown();
+            Type(first, "zhang", "123");
+            Field<CheckBox>(first, "ckb_AutoLogin").Checked = true;
+            Call(first, "btn_Login_Click", first, EventArgs.Empty);
 
-                Login second = Shown();
-                Assert.Equal("zhang", Field<TextBoxXP>(second, "txt_Account").Text);
-                Assert.Equal("123", Field<TextBoxXP>(second, "txt_Pwd").Text);
-                Assert.True(Field<CheckBox>(second, "ckb_AutoLogin").Checked);
-                Assert.Equal(DialogResult.OK, second.DialogResult);
-                Assert.Equal(7, Session.GetSession()["ItemId"]);
+            Login second = Shown();
+            Assert.Equal("zhang", Field<TextBoxXP>(second, "txt_Account").Text);
+            Assert.Equal("123", Field<TextBoxXP>(second, "txt_Pwd").Text);
+            Assert.True(Field<CheckBox>(second, "ckb_AutoLogin").Checked);
+            Assert.Equal(DialogResult.OK, second.DialogResult);
+            Assert.Equal(7, Session.GetSession()["ItemId"]);
 
-                Field<CheckBox>(second, "ckb_remember").Checked = false;
-                Field<CheckBox>(second, "ckb_AutoLogin").Checked = false;
-                Call(second, "btn_Login_Click", second, EventArgs.Empty);
-                Login third = Shown();
-                Assert.Equal("", Field<TextBoxXP>(third, "txt_Account").Text);
-                Assert.NotEqual(DialogResult.OK, third.DialogResult);
-            }
-            finally
-            {
-                BaseForm.RememberAccountAndPwd("", "", BaseForm.SoftName);
-                BaseForm.SetAutoLogin(false, BaseForm.SoftName);
-            }
+            Field<CheckBox>(second, "ckb_remember").Checked = false;
+            Field<CheckBox>(second, "ckb_AutoLogin").Checked = false;
+            Call(second, "btn_Login_Click", second, EventArgs.Empty);
+            Login third = Shown();
+            Assert.Equal("", Field<TextBoxXP>(third, "txt_Account").Text);
+            Assert.NotEqual(DialogResult.OK, third.DialogResult);
         }
 
         [Fact]

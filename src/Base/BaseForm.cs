@@ -49,8 +49,6 @@ namespace Base
             btn_Close.Click += new EventHandler(btn_Close_Click);
             p_Right = new Panel();
             p_Right.Size = new Size(72, 20);
-            p_Right.Location = new Point(ClientSize.Width - p_Right.Width, 0);
-            p_Right.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             p_Right.Controls.Add(btn_Mini);
             p_Right.Controls.Add(btn_Close);
             Controls.Add(p_Right);
@@ -59,6 +57,7 @@ namespace Base
         protected override void OnLoad(EventArgs e)
         {
             btn_Mini.Visible = MiniButton;
+            p_Right.Location = new Point(ClientSize.Width - p_Right.Width, p_Right.Top);
             base.OnLoad(e);
         }
 
