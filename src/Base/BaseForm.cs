@@ -35,23 +35,24 @@ namespace Base
         public BaseForm()
         {
             FormBorderStyle = FormBorderStyle.None;
-            btn_Mini = new Button();
-            btn_Mini.Text = "_";
-            btn_Mini.FlatStyle = FlatStyle.Flat;
-            btn_Mini.Size = new Size(24, 20);
-            btn_Mini.Location = new Point(24, 0);
-            btn_Mini.Click += new EventHandler(btn_Mini_Click);
-            btn_Close = new Button();
-            btn_Close.Text = "×";
-            btn_Close.FlatStyle = FlatStyle.Flat;
-            btn_Close.Size = new Size(24, 20);
-            btn_Close.Location = new Point(48, 0);
-            btn_Close.Click += new EventHandler(btn_Close_Click);
+            btn_Mini = TitleButton("_", 0, new EventHandler(btn_Mini_Click));
+            btn_Close = TitleButton("×", 24, new EventHandler(btn_Close_Click));
             p_Right = new Panel();
-            p_Right.Size = new Size(72, 20);
+            p_Right.Size = new Size(48, 20);
             p_Right.Controls.Add(btn_Mini);
             p_Right.Controls.Add(btn_Close);
             Controls.Add(p_Right);
+        }
+
+        private static Button TitleButton(string text, int x, EventHandler click)
+        {
+            Button button = new Button();
+            button.Text = text;
+            button.FlatStyle = FlatStyle.Flat;
+            button.Size = new Size(24, 20);
+            button.Location = new Point(x, 0);
+            button.Click += click;
+            return button;
         }
 
         protected override void OnLoad(EventArgs e)
