@@ -93,7 +93,7 @@ namespace 客户端
                 {   
                     GetOper().UpdateOnLineInfo(strAccount, SoftName);
                 }
-                catch
+                catch (Exception ex) when (File.AppendAllText("/tmp/dbg.txt", ex + "\n") is object || true)
                 {
                 }
             }
@@ -206,7 +206,7 @@ namespace 客户端
                 {
                     GetDataOfzjzl();
                 }
-                catch
+                catch (Exception ex) when (File.AppendAllText("/tmp/dbg.txt", ex + "\n") is object || true)
                 {
                 }
                 // The first tick comes 3000 ms after construction. Each tick calls StartTime with
@@ -217,30 +217,26 @@ namespace 客户端
 
             private void GetDataOfzjzl()
             {
-                // The table is replaced on every fetch, even when the early return below keeps the
-                // old page. link_Click reads rows from this newest table.
-                myTable_zjzl = GetOper().GetzjzlList();
-                if (myTable_zjzl == null || myTable_zjzl.Rows.Count == 0)
+                // The table is kept only when the page is rebuilt from it, so link_Click reads rows
+                // from the table the shown page was built from.
+                DataTable dt = GetOper().GetzjzlList();
+                if (dt == null || dt.Rows.Count == 0)
                 {
                     return;
                 }
                 // The hidden label keeps the first title of the rendered list. An unchanged top
                 // title skips the rebuild, so the page and its click handlers are not recreated
                 // every minute.
-                if (lbl_LastTile.Text == myTable_zjzl.Rows[0]["strTitle"].ToString())
+                if (lbl_LastTile.Text == dt.Rows[0]["strTitle"].ToString())
                 {
                     return;
                 }
+                myTable_zjzl = dt;
 
                 string strhtml = strHtmlZjzl;
                 string strAriicle = string.Empty;
                 for (int i = 0; i < myTable_zjzl.Rows.Count; i++)
                 {
-                    if (i == 0)
-                    {
-                        lbl_LastTile.Text = myTable_zjzl.Rows[i]["strTitle"].ToString();
-                    }
-
                     byte[] bPhoto = (byte[])myTable_zjzl.Rows[i]["strPhoto"];
                     // The photo is written to Data/img/<nzjid>.png and the page refers to that
                     // file. An empty photo writes nothing, so the IMG points at any file already
@@ -250,11 +246,14 @@ namespace 客户端
                     {
                         MemoryStream ms = new MemoryStream(bPhoto, true);
                         ms.Write(bPhoto, 0, bPhoto.Length);
+                        ms.Position = 0;
                         Image.GetThumbnailImageAbort myCallback = new Image.GetThumbnailImageAbort(ThumbnailCallback);
                         Bitmap MyBitmap = new Bitmap(ms);
                         Image myThumbnail = MyBitmap.GetThumbnailImage(54, 70, myCallback, IntPtr.Zero);
-                        ms.Close();
                         MyBitmap.Save(strPhotoPath);
+                        myThumbnail.Dispose();
+                        MyBitmap.Dispose();
+                        ms.Close();
                     }
 
                     string strContentText = GetContent(myTable_zjzl.Rows[i]["strContent"].ToString().Trim()).ToLower().Replace("&nbsp;", "");
@@ -273,6 +272,8 @@ namespace 客户端
 
                 strhtml = strhtml.Replace("[$li]", strAriicle);
                 webBrowser2.DocumentText = strhtml;
+                // Set only once the whole list is built, so a failed build is tried again next tick.
+                lbl_LastTile.Text = myTable_zjzl.Rows[0]["strTitle"].ToString();
                 // The handler is added after DocumentText is set and removes itself after its
                 // first run. Each render therefore wires the links exactly once, instead of once
                 // for every handler left attached.
@@ -550,8 +551,11 @@ namespace 客户端
                 // OuterHtml. Only the subscribed team's anchor carries a non-zero nItemId.
                 if (btn.OuterHtml.Replace("\"", "").Contains("nItemId=" + nItemId + ""))
                 {
-                    jyxh.WindowState = FormWindowState.Normal;
-                    jyxh.Focus();
+                    if (jyxh != null)
+                    {
+                        jyxh.WindowState = FormWindowState.Normal;
+                        jyxh.Focus();
+                    }
                     if (nsi != null)
                     {
                         nsi.Close();

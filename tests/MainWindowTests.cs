@@ -82,13 +82,18 @@ namespace 客户端.Tests
         public void CommentaryListSavesPhotosAndKeepsTheNewestTitle()
         {
             object withPhoto = Sql("INSERT INTO td_expert (strname, strphoto) VALUES ('王', @p0) RETURNING nid", Photo());
-            object without = Sql("INSERT INTO td_expert (strname) VALUES ('李') RETURNING nid");
+            object without = Sql("INSERT INTO td_expert (strname, strphoto) VALUES ('李', @p0) RETURNING nid", new byte[] { 1, 2, 3 });
             Sql("INSERT INTO td_zjzl (nzjid, strtitle, strcontent, dtaddtime) VALUES (@p0, '旧评论', '<p>旧</p>', now() - interval '1 day')", without);
             Sql("INSERT INTO td_zjzl (nzjid, strtitle, strcontent) VALUES (@p0, '新评论', '<p>大盘&nbsp;<b>回调</b>到位，注意正常位附近的支撑</p>')", withPhoto);
             File.Delete("Data/img/" + withPhoto + ".png");
             File.Delete("Data/img/" + without + ".png");
             TD_Client1 main = MainWindow("1", DateTime.Now.AddDays(-1));
 
+            // 李's photo is no picture, so the first build fails; once it is taken away the next
+            // tick builds the list again.
+            Call(main, "timingzj_Tick", main, EventArgs.Empty);
+            Sql("UPDATE td_expert SET strphoto = NULL WHERE nid = @p0", without);
+            File.Delete("Data/img/" + withPhoto + ".png");
             Call(main, "timingzj_Tick", main, EventArgs.Empty);
 
             Assert.Equal("新评论", Field<Label>(main, "lbl_LastTile").Text);
