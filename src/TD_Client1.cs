@@ -93,7 +93,7 @@ namespace 客户端
                 {   
                     GetOper().UpdateOnLineInfo(strAccount, SoftName);
                 }
-                catch (Exception ex) when (File.AppendAllText("/tmp/dbg.txt", ex + "\n") is object || true)
+                catch
                 {
                 }
             }
@@ -206,7 +206,7 @@ namespace 客户端
                 {
                     GetDataOfzjzl();
                 }
-                catch (Exception ex) when (File.AppendAllText("/tmp/dbg.txt", ex + "\n") is object || true)
+                catch
                 {
                 }
                 // The first tick comes 3000 ms after construction. Each tick calls StartTime with
