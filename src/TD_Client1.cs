@@ -2,14 +2,10 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using WMPLib;
 using System.Diagnostics;
 using System.IO;
 using 客户端.Properties;
 using Base;
-using System.Data.OleDb;
-using System.Data.SqlClient;
-using System.Security.Principal;
 using System.Net;
 
 namespace 客户端
