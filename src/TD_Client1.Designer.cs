@@ -59,7 +59,7 @@ namespace 客户端
             this.label5 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.pl_zj = new System.Windows.Forms.Panel();
-            this.lbl_LastTile = new System.Windows.Forms.Label();
+            this.lbl_LastTitle = new System.Windows.Forms.Label();
             this.webBrowser2 = new System.Windows.Forms.WebBrowser();
             this.pl_jyxh = new System.Windows.Forms.Panel();
             this.webBrowser3 = new System.Windows.Forms.WebBrowser();
@@ -405,22 +405,22 @@ namespace 客户端
             // 
             // pl_zj
             // 
-            this.pl_zj.Controls.Add(this.lbl_LastTile);
+            this.pl_zj.Controls.Add(this.lbl_LastTitle);
             this.pl_zj.Controls.Add(this.webBrowser2);
             this.pl_zj.Location = new System.Drawing.Point(1, 217);
             this.pl_zj.Name = "pl_zj";
             this.pl_zj.Size = new System.Drawing.Size(293, 100);
             this.pl_zj.TabIndex = 7;
             // 
-            // lbl_LastTile
+            // lbl_LastTitle
             // 
-            this.lbl_LastTile.AutoSize = true;
-            this.lbl_LastTile.Location = new System.Drawing.Point(153, 44);
-            this.lbl_LastTile.Name = "lbl_LastTile";
-            this.lbl_LastTile.Size = new System.Drawing.Size(77, 12);
-            this.lbl_LastTile.TabIndex = 3;
-            this.lbl_LastTile.Text = "lbl_LastTile";
-            this.lbl_LastTile.Visible = false;
+            this.lbl_LastTitle.AutoSize = true;
+            this.lbl_LastTitle.Location = new System.Drawing.Point(153, 44);
+            this.lbl_LastTitle.Name = "lbl_LastTitle";
+            this.lbl_LastTitle.Size = new System.Drawing.Size(77, 12);
+            this.lbl_LastTitle.TabIndex = 3;
+            this.lbl_LastTitle.Text = "lbl_LastTitle";
+            this.lbl_LastTitle.Visible = false;
             // 
             // webBrowser2
             // 
@@ -534,7 +534,7 @@ namespace 客户端
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Panel pl_zj;
         private System.Windows.Forms.WebBrowser webBrowser2;
-        private System.Windows.Forms.Label lbl_LastTile;
+        private System.Windows.Forms.Label lbl_LastTitle;
         private System.Windows.Forms.Panel pl_jyxh;
         private System.Windows.Forms.RadioButton rbt_D;
         private System.Windows.Forms.RadioButton rbt_S;

@@ -19,7 +19,7 @@ namespace 客户端
             private int nItemId = 1;
             private DateTime dtEndTime = DateTime.Now;
            
-            private Form nsi = null;
+            private Form zjzl = null;
          public   Form jyxh = null;
             private string strHtmlJyxh_Main = string.Empty;
         
@@ -183,7 +183,7 @@ namespace 客户端
             private string strName = string.Empty;
             private string strContent = string.Empty;
             private string dtaddtime = string.Empty;
-            private byte[] b = null;
+            private byte[] bPhoto = null;
             private int nId = 0;
 
             private void timingzj_Tick(object sender, EventArgs e)
@@ -223,14 +223,14 @@ namespace 客户端
                 // The hidden label keeps the first title of the rendered list. An unchanged top
                 // title skips the rebuild, so the page and its click handlers are not recreated
                 // every minute.
-                if (lbl_LastTile.Text == dt.Rows[0]["strTitle"].ToString())
+                if (lbl_LastTitle.Text == dt.Rows[0]["strTitle"].ToString())
                 {
                     return;
                 }
                 myTable_zjzl = dt;
 
                 string strhtml = strHtmlZjzl;
-                string strAriicle = string.Empty;
+                string strArticle = string.Empty;
                 for (int i = 0; i < myTable_zjzl.Rows.Count; i++)
                 {
                     byte[] bPhoto = (byte[])myTable_zjzl.Rows[i]["strPhoto"];
@@ -260,16 +260,16 @@ namespace 客户端
                         OriginalString += "..";
                     }
 
-                    strAriicle += "<LI class=expert><IMG src='" + strPhotoPath + "'>";
-                    strAriicle += "<H4><A title='" + WebUtility.HtmlEncode(myTable_zjzl.Rows[i]["strTitle"].ToString()) + "' href='javascript:' id=" + i + " >" + WebUtility.HtmlEncode(GetStrByEng(myTable_zjzl.Rows[i]["strTitle"].ToString(), 13)) + "</A></H4>";
-                    strAriicle += "<H6>" + DateTime.Parse(myTable_zjzl.Rows[i]["dtaddtime"].ToString()).ToString("MM-dd  HH:mm") + "</H6>";
-                    strAriicle += "<P>" + OriginalString + "</P></LI>";
+                    strArticle += "<LI class=expert><IMG src='" + strPhotoPath + "'>";
+                    strArticle += "<H4><A title='" + WebUtility.HtmlEncode(myTable_zjzl.Rows[i]["strTitle"].ToString()) + "' href='javascript:' id=" + i + " >" + WebUtility.HtmlEncode(GetStrByEng(myTable_zjzl.Rows[i]["strTitle"].ToString(), 13)) + "</A></H4>";
+                    strArticle += "<H6>" + DateTime.Parse(myTable_zjzl.Rows[i]["dtaddtime"].ToString()).ToString("MM-dd  HH:mm") + "</H6>";
+                    strArticle += "<P>" + OriginalString + "</P></LI>";
                 }
 
-                strhtml = strhtml.Replace("[$li]", strAriicle);
+                strhtml = strhtml.Replace("[$li]", strArticle);
                 webBrowser2.DocumentText = strhtml;
                 // Set only once the whole list is built, so a failed build is tried again next tick.
-                lbl_LastTile.Text = myTable_zjzl.Rows[0]["strTitle"].ToString();
+                lbl_LastTitle.Text = myTable_zjzl.Rows[0]["strTitle"].ToString();
                 // The handler is added after DocumentText is set and removes itself after its
                 // first run. Each render therefore wires the links exactly once, instead of once
                 // for every handler left attached.
@@ -297,9 +297,9 @@ namespace 客户端
                 HtmlElement btn = (HtmlElement)sender;
                 // Only one detail window is kept open at a time. Lowering TopMost on the signal
                 // window keeps it from covering the new one.
-                if (nsi != null)
+                if (zjzl != null)
                 {
-                    nsi.Close();
+                    zjzl.Close();
                 }
                 if (jyxh != null)
                 {
@@ -317,13 +317,13 @@ namespace 客户端
                         strName = myTable_zjzl.Rows[i]["strName"].ToString();
                         strContent = myTable_zjzl.Rows[i]["strContent"].ToString();
                         dtaddtime = DateTime.Parse(myTable_zjzl.Rows[i]["dtaddtime"].ToString()).ToString("MM-dd HH:mm");
-                        b = (byte[])myTable_zjzl.Rows[i]["strPhoto"];
+                        bPhoto = (byte[])myTable_zjzl.Rows[i]["strPhoto"];
                         nId = int.Parse(myTable_zjzl.Rows[i]["nid"].ToString());
                         int X = Location.X + Width;
                         int Y = Location.Y;
-                        nsi = new ZjzlInfo(strtitle, strName, strContent, dtaddtime, nId, b, X, Y);
-                        MagneticMagnager m = new MagneticMagnager(this, nsi, MagneticPosition.Right);
-                        nsi.Show();
+                        zjzl = new ZjzlInfo(strtitle, strName, strContent, dtaddtime, nId, bPhoto, X, Y);
+                        MagneticMagnager m = new MagneticMagnager(this, zjzl, MagneticPosition.Right);
+                        zjzl.Show();
                         return;
                     }
                 }
@@ -476,7 +476,7 @@ namespace 客户端
                
 
                 string strhtml = strHtmlJyxh_Main;
-                string strAriicle = string.Empty;
+                string strArticle = string.Empty;
                 for (int i = 0; i < myTable.Rows.Count; i++)
                 {
                     string strRemark = GetContent(myTable.Rows[i]["strRemark"].ToString().Trim()).ToLower().Replace("\r\n", "");
@@ -490,7 +490,7 @@ namespace 客户端
                     string strVipChinese = "";
 
 
-                    strAriicle += "<LI class=org>";
+                    strArticle += "<LI class=org>";
 
                     // A team counts as subscribed only when it matches the session ItemId and
                     // EndTime is still in the future.
@@ -500,22 +500,22 @@ namespace 客户端
                         strVipChinese = "【已订购】";
                     }
 
-                    strAriicle += "<H4>" + strVipChinese + "<A title='" + WebUtility.HtmlEncode(myTable.Rows[i]["strName"].ToString()) + "' href='javascript:' nItemId=" + nVipId + " >" + WebUtility.HtmlEncode(GetStrByEng(myTable.Rows[i]["strName"].ToString(), 8)) + "</A>";
-                    strAriicle += "&nbsp;人气(" + WebUtility.HtmlEncode(myTable.Rows[i]["n2"].ToString()) + ")";
+                    strArticle += "<H4>" + strVipChinese + "<A title='" + WebUtility.HtmlEncode(myTable.Rows[i]["strName"].ToString()) + "' href='javascript:' nItemId=" + nVipId + " >" + WebUtility.HtmlEncode(GetStrByEng(myTable.Rows[i]["strName"].ToString(), 8)) + "</A>";
+                    strArticle += "&nbsp;人气(" + WebUtility.HtmlEncode(myTable.Rows[i]["n2"].ToString()) + ")";
                     if (strVipChinese == "")
                     {
                         // The QQ value is URL-escaped for the query string, then HTML-encoded for
                         // the attribute.
                         string strQQ = WebUtility.HtmlEncode(Uri.EscapeDataString(myTable.Rows[i]["strqq"].ToString()));
-                        strAriicle += "&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;<a target=_blank href='http://wpa.qq.com/msgrd?v=3&uin=" + strQQ + "&site=qq&menu=yes'><img border=0 src='http://wpa.qq.com/pa?p=2:" + strQQ + ":42'  title='咨询QQ'></a>";
+                        strArticle += "&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;<a target=_blank href='http://wpa.qq.com/msgrd?v=3&uin=" + strQQ + "&site=qq&menu=yes'><img border=0 src='http://wpa.qq.com/pa?p=2:" + strQQ + ":42'  title='咨询QQ'></a>";
                     }
 
-                    strAriicle += "</H4>";
-                    strAriicle += "<P title='" + WebUtility.HtmlEncode(strRemark) + "'>" + OriginalString + "</P></LI>";
+                    strArticle += "</H4>";
+                    strArticle += "<P title='" + WebUtility.HtmlEncode(strRemark) + "'>" + OriginalString + "</P></LI>";
 
                 }
 
-                strhtml = strhtml.Replace("[$li]", strAriicle);
+                strhtml = strhtml.Replace("[$li]", strArticle);
 
                 webBrowser3.DocumentText = strhtml;
                 webBrowser3.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(webBrowser3_DocumentCompleted);
@@ -552,9 +552,9 @@ namespace 客户端
                         jyxh.WindowState = FormWindowState.Normal;
                         jyxh.Focus();
                     }
-                    if (nsi != null)
+                    if (zjzl != null)
                     {
-                        nsi.Close();
+                        zjzl.Close();
                     }
                 }
                 else

@@ -96,7 +96,7 @@ namespace 客户端.Tests
             File.Delete("Data/img/" + withPhoto + ".png");
             Call(main, "timingzj_Tick", main, EventArgs.Empty);
 
-            Assert.Equal("新评论", Field<Label>(main, "lbl_LastTile").Text);
+            Assert.Equal("新评论", Field<Label>(main, "lbl_LastTitle").Text);
             Assert.True(File.Exists("Data/img/" + withPhoto + ".png"));
             Assert.False(File.Exists("Data/img/" + without + ".png"));
             Assert.Empty(Application.OpenForms.OfType<jyxhInfo>());
