@@ -131,7 +131,7 @@ namespace 客户端
 
 
             double ss = Math.Sqrt(ratio);
-            double zdfanhui = zg / ratio;//zdfanhui
+            double zdfanhui = zg / ratio;
             double jj = zg / (ss + ratio - 1);
             double nn = zg / ss;
 
@@ -195,7 +195,7 @@ namespace 客户端
                     int X = Location.X + Width;
                     int Y = Location.Y;
                     jyxh = new jyxhInfo(strAccount, nItemId, X, Y);
-                    MagneticMagnager m = new MagneticMagnager(this, jyxh, MagneticPosition.Right);
+                    new MagneticMagnager(this, jyxh, MagneticPosition.Right);
                     jyxh.Show();
                 }
                 try
@@ -254,7 +254,7 @@ namespace 客户端
 
                     string strContentText = GetContent(myTable_zjzl.Rows[i]["strContent"].ToString().Trim()).ToLower().Replace("&nbsp;", "");
                     string OriginalString = GetStrByEng(strContentText, 27);
-                    // "..." marks that GetStrByEng returned something other than the full text.
+                    // ".." marks that GetStrByEng returned something other than the full text.
                     if (OriginalString != strContentText)
                     {
                         OriginalString += "..";
@@ -322,7 +322,7 @@ namespace 客户端
                         int X = Location.X + Width;
                         int Y = Location.Y;
                         zjzl = new ZjzlInfo(strtitle, strName, strContent, dtaddtime, nId, bPhoto, X, Y);
-                        MagneticMagnager m = new MagneticMagnager(this, zjzl, MagneticPosition.Right);
+                        new MagneticMagnager(this, zjzl, MagneticPosition.Right);
                         zjzl.Show();
                         return;
                     }
@@ -545,7 +545,7 @@ namespace 客户端
                 HtmlElement btn = (HtmlElement)sender;
                 // Quotes are stripped because the browser may quote the attribute value in
                 // OuterHtml. Only the subscribed team's anchor carries a non-zero nItemId.
-                if (btn.OuterHtml.Replace("\"", "").Contains("nItemId=" + nItemId + ""))
+                if (btn.OuterHtml.Replace("\"", "").Contains("nItemId=" + nItemId))
                 {
                     if (jyxh != null)
                     {
